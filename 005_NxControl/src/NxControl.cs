@@ -8,7 +8,7 @@ namespace NxControl
     /// Hosts the camera-viewer ActiveX control and re-raises its connection results to the host
     /// through IPlugin, converting the COM event arguments into ConnectionProcessedEvent.
     /// </summary>
-    public class NxControl : AxInterop.DrareFen.AxAxZalteRia, IPlugin
+    public class NxControl : AxInterop.FenleLia.AxAxZalteRia, IPlugin
     {
         #region Declare events
 
@@ -49,7 +49,7 @@ namespace NxControl
         {
             this.connectionProcessed += axZalteRia1_connectedProcessed;
         }
-        private void axZalteRia1_connectedProcessed(object sender, AxInterop.DrareFen.IAxZalteRiaEvents_connectionProcessedEvent e)
+        private void axZalteRia1_connectedProcessed(object sender, AxInterop.FenleLia.IAxZalteRiaEvents_connectionProcessedEvent e)
         {
             // Copy to a local so an unsubscribe on another thread between the null check and the
             // call cannot cause a null invocation.
