@@ -8,7 +8,7 @@ namespace AxInterop.JalraLor {
     /// ClassInterfaceType.None exposes no other class interface to COM.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxAxZalteRiaEventMulticaster : Interop.JalraLor.IAxZalteRiaEvents              {
+    public class AxAxZalteRiaEventMulticaster : Interop.JalraLor.IAxZalteRiaEvents {
         
         /// <summary>
         /// Every event is raised on this wrapper with the wrapper as sender, so handlers see the
