@@ -7,7 +7,7 @@ namespace NxControl
     public class NxControl : AxInterop.BrineVel.AxAxZalteRia, IPlugin
     {
         // Declaring the event
-        private ConnectionProcessedEventHandler connectProcessed2;
+        private ConnectionProcessedEventHandler _connectProcessed;
 
         public NxControl()
         {
@@ -24,14 +24,14 @@ namespace NxControl
                 // Lock-free add: combine into a new delegate and publish it only if the field
                 // still holds the snapshot; if another thread changed it, retry with the newer
                 // value so no subscriber is lost.
-                ConnectionProcessedEventHandler temp = connectProcessed2;
+                ConnectionProcessedEventHandler temp = _connectProcessed;
                 ConnectionProcessedEventHandler comparand;
                 do
                 {
                     comparand = temp;
                     ConnectionProcessedEventHandler value2 = (ConnectionProcessedEventHandler)Delegate.Combine(comparand, value);
 
-                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref connectProcessed2, value2, comparand);
+                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, value2, comparand);
                 }
                 while ((object)temp != (object)comparand);
             }
@@ -40,14 +40,14 @@ namespace NxControl
             {
                 // Same compare-and-swap loop for removal; removing a handler that was never added
                 // leaves the list unchanged.
-                ConnectionProcessedEventHandler temp = connectProcessed2;
+                ConnectionProcessedEventHandler temp = _connectProcessed;
                 ConnectionProcessedEventHandler comparand;
                 do
                 {
                     comparand = temp;
                     ConnectionProcessedEventHandler value2 = (ConnectionProcessedEventHandler)Delegate.Remove(comparand, value);
 
-                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref connectProcessed2, value2, comparand);
+                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, value2, comparand);
                 }
                 while ((object)temp != (object)comparand);
             }
@@ -56,7 +56,7 @@ namespace NxControl
         private void axZalteRia1_connectedProcessed(object sender, AxInterop.BrineVel.IAxZalteRiaEvents_connectionProcessedEvent e)
         {
             // Call the event handler.
-            ConnectionProcessedEventHandler handler = this.connectProcessed2;
+            ConnectionProcessedEventHandler handler = this._connectProcessed;
             // Read the field once into a local so a concurrent remove cannot null it between the
             // check and the call.
             if (handler != null)
