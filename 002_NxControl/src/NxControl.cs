@@ -31,8 +31,7 @@ namespace NxControl
                 do
                 {
                     comparand = tmp;
-                    ConnectionProcessedEventHandler value2 = (ConnectionProcessedEventHandler)Delegate.Combine(comparand, value);
-                    tmp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, value2, comparand);
+                    tmp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, (ConnectionProcessedEventHandler)Delegate.Combine(comparand, value), comparand);
                 } while (tmp != comparand);
 
             }
@@ -44,8 +43,7 @@ namespace NxControl
                 do
                 {
                     comparand = tmp;
-                    ConnectionProcessedEventHandler value2 = (ConnectionProcessedEventHandler)Delegate.Remove(comparand, value);
-                    tmp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, value2, comparand);
+                    tmp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, (ConnectionProcessedEventHandler)Delegate.Remove(comparand, value), comparand);
                 } while (tmp != comparand);
             }
         }

@@ -29,9 +29,7 @@ namespace NxControl
                 do
                 {
                     comparand = temp;
-                    ConnectionProcessedEventHandler value2 = (ConnectionProcessedEventHandler)Delegate.Combine(comparand, value);
-
-                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, value2, comparand);
+                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, (ConnectionProcessedEventHandler)Delegate.Combine(comparand, value), comparand);
                 }
                 while ((object)temp != (object)comparand);
             }
@@ -45,9 +43,7 @@ namespace NxControl
                 do
                 {
                     comparand = temp;
-                    ConnectionProcessedEventHandler value2 = (ConnectionProcessedEventHandler)Delegate.Remove(comparand, value);
-
-                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, value2, comparand);
+                    temp = System.Threading.Interlocked.CompareExchange<ConnectionProcessedEventHandler>(ref _connectProcessed, (ConnectionProcessedEventHandler)Delegate.Remove(comparand, value), comparand);
                 }
                 while ((object)temp != (object)comparand);
             }
